@@ -1,0 +1,34 @@
+namespace Bulk_Image_Resizer
+{
+    public partial class SplashForm : ComponentFactory.Krypton.Toolkit.KryptonForm
+    {
+        private static SplashForm _splash;
+
+        /// <summary>
+        /// Shows the product name while the main form loads; Form1_Load closes it.
+        /// </summary>
+        public SplashForm()
+        {
+            InitializeComponent();
+        }
+
+        public static void ShowSplashScreen()
+        {
+            _splash = new SplashForm();
+            _splash.Show();
+            _splash.Refresh();
+        }
+
+        /// <summary>
+        /// Does nothing when no splash screen is shown.
+        /// </summary>
+        public static void CloseForm()
+        {
+            if (_splash != null)
+            {
+                _splash.Close();
+                _splash = null;
+            }
+        }
+    }
+}

@@ -629,7 +629,7 @@ namespace Bulk_Image_Resizer
             var of = new OpenFileDialog();
             of.Multiselect = true;
             of.CheckFileExists = true;
-            of.Filter = Properties.Resources.Files;
+            of.Filter = Utilities.ExtensionFilter;
 
             if (of.ShowDialog() == DialogResult.OK)
             {

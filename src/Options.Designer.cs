@@ -77,6 +77,7 @@ namespace Bulk_Image_Resizer
             // 
             this.chkAutoUpdate.Location = new System.Drawing.Point(8, 8);
             this.chkAutoUpdate.Name = "chkAutoUpdate";
+            this.chkAutoUpdate.Size = new System.Drawing.Size(260, 20);
             this.chkAutoUpdate.TabIndex = 0;
             this.chkAutoUpdate.Values.Text = "Check for updates at start";
             // 
@@ -84,6 +85,7 @@ namespace Bulk_Image_Resizer
             // 
             this.chkSendStats.Location = new System.Drawing.Point(8, 34);
             this.chkSendStats.Name = "chkSendStats";
+            this.chkSendStats.Size = new System.Drawing.Size(260, 20);
             this.chkSendStats.TabIndex = 1;
             this.chkSendStats.Values.Text = "Send anonymous usage statistics";
             // 
@@ -101,6 +103,7 @@ namespace Bulk_Image_Resizer
             // 
             this.chkSearchSubFolders.Location = new System.Drawing.Point(8, 8);
             this.chkSearchSubFolders.Name = "chkSearchSubFolders";
+            this.chkSearchSubFolders.Size = new System.Drawing.Size(260, 20);
             this.chkSearchSubFolders.TabIndex = 0;
             this.chkSearchSubFolders.Values.Text = "Search subfolders when adding a folder";
             // 

@@ -58,6 +58,10 @@ namespace FreeImageAPI
         internal static extern IntPtr Rotate(IntPtr dib, double angle, IntPtr background);
         [DllImport(Lib, EntryPoint = "FreeImage_FlipHorizontal")]
         internal static extern bool FlipHorizontal(IntPtr dib);
+        [DllImport(Lib, EntryPoint = "FreeImage_GetImageType")]
+        internal static extern int GetImageType(IntPtr dib);
+        [DllImport(Lib, EntryPoint = "FreeImage_ConvertTo32Bits")]
+        internal static extern IntPtr ConvertTo32Bits(IntPtr dib);
         [DllImport(Lib, EntryPoint = "FreeImage_OpenMemory")]
         internal static extern IntPtr OpenMemory(IntPtr data, uint size);
         [DllImport(Lib, EntryPoint = "FreeImage_CloseMemory")]
@@ -73,6 +77,7 @@ namespace FreeImageAPI
     /// <summary>An image held by the FreeImage library.</summary>
     public class FreeImageBitmap
     {
+        private const int StandardBitmap = 1;
         private IntPtr _dib;
 
         private FreeImageBitmap(IntPtr dib)
@@ -172,14 +177,16 @@ namespace FreeImageAPI
                 throw new Exception("FreeImage could not save " + filename);
         }
 
+        /// <summary>An image of more than 8 bits a channel is written as a 32-bit bitmap.</summary>
         public void Save(Stream stream, FREE_IMAGE_FORMAT format)
         {
+            IntPtr dib = Native.GetImageType(_dib) == StandardBitmap ? _dib : Native.ConvertTo32Bits(_dib);
             IntPtr memory = Native.OpenMemory(IntPtr.Zero, 0);
             try
             {
                 IntPtr data;
                 uint size;
-                if (!Native.SaveToMemory(format, _dib, memory, 0) || !Native.AcquireMemory(memory, out data, out size))
+                if (!Native.SaveToMemory(format, dib, memory, 0) || !Native.AcquireMemory(memory, out data, out size))
                     throw new Exception("FreeImage could not write the image.");
                 var bytes = new byte[size];
                 Marshal.Copy(data, bytes, 0, (int)size);
@@ -188,6 +195,8 @@ namespace FreeImageAPI
             finally
             {
                 Native.CloseMemory(memory);
+                if (dib != _dib)
+                    Native.Unload(dib);
             }
         }
     }

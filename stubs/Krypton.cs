@@ -332,6 +332,46 @@ namespace ComponentFactory.Krypton.Toolkit
 
         public GridStateCommon StateCommon { get; private set; }
         public GridStateSelected StateSelected { get; private set; }
+
+        protected override DataGridViewRowCollection CreateRowsInstance()
+        {
+            return new BoundRowCollection(this);
+        }
+    }
+
+    /// <summary>
+    /// Removing a data-bound row deletes its item from the data source, as Windows Forms does
+    /// (Mono's grid drops only its own row); the grid is read again from the source once the
+    /// caller's loop over the selection is done.
+    /// </summary>
+    internal class BoundRowCollection : DataGridViewRowCollection
+    {
+        internal BoundRowCollection(DataGridView grid) : base(grid)
+        {
+        }
+
+        public override void Remove(DataGridViewRow row)
+        {
+            var item = row.DataBoundItem as System.Data.DataRowView;
+            if (item == null)
+            {
+                base.Remove(row);
+                return;
+            }
+            item.Delete();
+            DataGridView grid = DataGridView;
+            MethodInvoker refresh = delegate
+            {
+                bool noneSelected = grid.SelectedRows.Count == 0;
+                ((CurrencyManager)grid.BindingContext[grid.DataSource, grid.DataMember]).Refresh();
+                if (noneSelected)
+                    grid.ClearSelection();
+            };
+            if (grid.IsHandleCreated)
+                grid.BeginInvoke(refresh);
+            else
+                refresh();
+        }
     }
 
     public class HeaderValues

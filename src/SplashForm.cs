@@ -1,3 +1,5 @@
+using System.Windows.Forms;
+
 namespace Bulk_Image_Resizer
 {
     public partial class SplashForm : ComponentFactory.Krypton.Toolkit.KryptonForm
@@ -16,7 +18,8 @@ namespace Bulk_Image_Resizer
         {
             _splash = new SplashForm();
             _splash.Show();
-            _splash.Refresh();
+            // Lets the window appear and paint before the main form is built.
+            Application.DoEvents();
         }
 
         /// <summary>

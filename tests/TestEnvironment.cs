@@ -27,12 +27,42 @@ namespace BulkImageResizer.Tests
             return folder;
         }
 
-        /// <summary>Left half red, right half blue, top row green, unless given one colour.</summary>
-        public static string Image(string folder, string name, int width, int height, ImageFormat format, float dpi = 72)
+        /// <summary>
+        /// Puts a program of that name first on PATH until disposed; it writes its name and arguments to
+        /// the log, a line a call.
+        /// </summary>
+        public static IDisposable FakeProgram(string name, string log)
+        {
+            string bin = Path.Combine(Path.GetTempPath(), "bir-tests", Guid.NewGuid().ToString("N"));
+            string script = Path.Combine(bin, name);
+            Directory.CreateDirectory(Path.GetDirectoryName(script));
+            File.WriteAllText(script, "#!/bin/sh\necho \"$(basename \"$0\") $*\" >> '" + log + "'\n");
+            System.Diagnostics.Process.Start("chmod", "+x \"" + script + "\"").WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+            return new PathRestorer(path);
+        }
+
+        private sealed class PathRestorer : IDisposable
+        {
+            private readonly string _path;
+
+            public PathRestorer(string path)
+            {
+                _path = path;
+            }
+
+            public void Dispose()
+            {
+                Environment.SetEnvironmentVariable("PATH", _path);
+            }
+        }
+
+        /// <summary>Left half red, right half blue, the top tenth green.</summary>
+        public static string Image(string folder, string name, int width, int height, ImageFormat format)
         {
             using (var bitmap = new Bitmap(width, height))
             {
-                bitmap.SetResolution(dpi, dpi);
                 using (Graphics g = Graphics.FromImage(bitmap))
                 {
                     g.FillRectangle(Brushes.Red, 0, 0, width / 2, height);

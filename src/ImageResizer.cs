@@ -679,8 +679,7 @@ namespace Bulk_Image_Resizer
                 // file gets follows the order in which workers reach this line, not its row order.
                 if (chkCounter.Checked)
                 {
-                    _counter++;
-                    tempFileName = "(" + _counter + ")";
+                    tempFileName = "(" + Interlocked.Increment(ref _counter) + ")";
                 }
                 else
                     tempFileName = "";

@@ -15,7 +15,7 @@ namespace Bulk_Image_Resizer
 
         /// <summary>Lower-case extensions with their dot, e.g. ".jpg".</summary>
         public static List<string> ValidExtenstions = new List<string>();
-        /// <summary>"*.bmp;*.jpg;…", one search pattern per extension.</summary>
+        /// <summary>"*.bmp;*.BMP;*.jpg;…", search patterns for each extension.</summary>
         public static string FilterPattern = "";
         /// <summary>An OpenFileDialog filter, "Images|*.bmp;*.jpg;…".</summary>
         public static string ExtensionFilter = "";
@@ -27,7 +27,9 @@ namespace Bulk_Image_Resizer
             foreach (string type in ImageTypes)
             {
                 ValidExtenstions.Add("." + type);
+                // Both cases, since file name patterns match case-sensitively under Mono.
                 patterns.Add("*." + type);
+                patterns.Add("*." + type.ToUpper());
             }
             FilterPattern = string.Join(";", patterns.ToArray());
             ExtensionFilter = "Images|" + FilterPattern;

@@ -17,6 +17,7 @@ namespace BulkImageResizer.Tests
     {
         private const BindingFlags Members = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static;
         private readonly System.Windows.Forms.Timer _closer = new System.Windows.Forms.Timer { Interval = 50 };
+        private readonly HashSet<Form> _seen = new HashSet<Form>();
         public readonly List<string> Dialogs = new List<string>();
         public readonly T Form;
 
@@ -37,6 +38,10 @@ namespace BulkImageResizer.Tests
             foreach (Form open in new List<Form>(Forms()))
             {
                 if (open == Form || open is SplashForm || !open.Visible)
+                    continue;
+                // A dialog is answered on the tick after the one that first sees it, once its own
+                // message loop runs.
+                if (_seen.Add(open))
                     continue;
                 Dialogs.Add(open.GetType().Name + ": " + Texts(open));
                 open.Close();

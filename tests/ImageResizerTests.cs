@@ -77,7 +77,7 @@ namespace BulkImageResizer.Tests
             string root = Folder("tree");
             TestEnvironment.Image(root, "a.png", 20, 20, ImageFormat.Png);
             TestEnvironment.Image(root, "sub/b.jpg", 20, 20, ImageFormat.Jpeg);
-            TestEnvironment.Image(root, "sub/deeper/c.bmp", 20, 20, ImageFormat.Bmp);
+            TestEnvironment.Image(root, "sub/deeper/c.BMP", 20, 20, ImageFormat.Bmp);
             File.WriteAllText(Path.Combine(root, "notes.txt"), "text");
 
             using (var app = new FormRunner<ImageResizer>(new ImageResizer()))
@@ -94,7 +94,18 @@ namespace BulkImageResizer.Tests
                 Program.Settings.SearchDepth = 0;
                 AddFolder(app, root);
                 AddFolder(app, root);
-                Assert.Equal(new[] { "a.png", "b.jpg", "c.bmp" }, Names(app));
+                Assert.Equal(new[] { "a.png", "b.jpg", "c.BMP" }, Names(app));
+            }
+        }
+
+        [Fact]
+        public void AddFileOpensAFileDialogForImages()
+        {
+            using (var app = new FormRunner<ImageResizer>(new ImageResizer()))
+            {
+                app.Click("btnAdd_Click");
+                app.Click("addFilesToolStripMenuItem_Click");
+                Assert.Equal(3, app.Dialogs.Count);
             }
         }
 

@@ -48,6 +48,18 @@ namespace BulkImageResizer.Tests
         }
 
         [Fact]
+        public void AnErrorOnAnotherThreadIsWrittenToTheAudit()
+        {
+            TestEnvironment.Start();
+            MethodInfo handler = typeof(ImageResizer).Assembly.GetType("Bulk_Image_Resizer.Program").GetMethod("CurrentDomain_UnhandledException", BindingFlags.NonPublic | BindingFlags.Static);
+            handler.Invoke(null, new object[] { null, new UnhandledExceptionEventArgs(new InvalidOperationException("lost"), false) });
+            Assert.StartsWith("Error:System.InvalidOperationException: lost", Program.Statistic.Audits.Last().Text);
+
+            Program.Statistic = null;
+            handler.Invoke(null, new object[] { null, new UnhandledExceptionEventArgs(new InvalidOperationException("lost"), false) });
+        }
+
+        [Fact]
         public void StartAndExitKeepTheSettingsAndSendOrKeepTheStatistics()
         {
             string data = Path.Combine(Path.GetTempPath(), "bir-tests", Guid.NewGuid().ToString("N"));

@@ -68,9 +68,10 @@ namespace BulkImageResizer.Tests
         {
             Utilities.Load();
             string[] patterns = Utilities.FilterPattern.Split(';');
-            Assert.Equal(Utilities.ValidExtenstions.Count, patterns.Length);
             foreach (string pattern in patterns)
-                Assert.Contains(pattern.Substring(1), Utilities.ValidExtenstions);
+                Assert.Contains(pattern.Substring(1).ToLower(), Utilities.ValidExtenstions);
+            foreach (string extension in Utilities.ValidExtenstions)
+                Assert.Contains("*" + extension.ToUpper(), patterns);
             Assert.Contains(".psd", Utilities.ValidExtenstions);
 
             new OpenFileDialog().Filter = Utilities.ExtensionFilter;

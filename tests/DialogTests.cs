@@ -23,11 +23,6 @@ namespace BulkImageResizer.Tests
             return Directory.Exists(Communication.Outbox) ? Directory.GetFiles(Communication.Outbox) : new string[0];
         }
 
-        private static string Sent(string file)
-        {
-            return Security.Decrypt(File.ReadAllText(file).Split(new[] { "\n\n" }, 2, StringSplitOptions.None)[1], Utilities.Key, Utilities.Iv);
-        }
-
         [Fact]
         public void TheTrialNoticeContinuesActivatesOrOpensThePurchasePage()
         {
@@ -65,7 +60,7 @@ namespace BulkImageResizer.Tests
                 feedback.Click("kryptonButton1_Click");
                 string sent = Assert.Single(Outbox().Except(before));
                 Assert.StartsWith("Kind: Feedback\nProduct: BulkImageResizer\n", File.ReadAllText(sent));
-                Assert.Equal("Works well.", Sent(sent));
+                Assert.Equal("Works well.", TestEnvironment.Sent(sent));
                 Assert.False(feedback.Form.Visible);
             }
         }

@@ -72,7 +72,7 @@ namespace BulkImageResizer.Tests
             Assert.True(UserSettings.Load().SendStats);
             Assert.Empty(Saved(location).Audits);
             string sent = Assert.Single(Directory.GetFiles(Communication.Outbox).Except(before));
-            string statistics = Security.Decrypt(File.ReadAllText(sent).Split(new[] { "\n\n" }, 2, StringSplitOptions.None)[1], Utilities.Key, Utilities.Iv);
+            string statistics = TestEnvironment.Sent(sent);
             Assert.Contains("<Text>Startup</Text>", statistics);
             Assert.Contains("<Text>Shutdown</Text>", statistics);
             Assert.Contains("<Licensed>false</Licensed>", statistics);

@@ -4,6 +4,7 @@ using System.Drawing.Imaging;
 using System.IO;
 using Bulk_Image_Resizer;
 using BrabeDor.BulkImageResizer;
+using BrabeDor.Utilities;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -25,6 +26,12 @@ namespace BulkImageResizer.Tests
             Program.Statistic = Statistics.Load();
             Utilities.Load();
             return folder;
+        }
+
+        /// <summary>The decrypted text of a message in the server stand-in's outbox.</summary>
+        public static string Sent(string file)
+        {
+            return Security.Decrypt(File.ReadAllText(file).Split(new[] { "\n\n" }, 2, StringSplitOptions.None)[1], Utilities.Key, Utilities.Iv);
         }
 
         /// <summary>

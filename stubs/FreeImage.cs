@@ -13,8 +13,7 @@ namespace FreeImageAPI
     {
         FIF_UNKNOWN = -1,
         FIF_BMP = 0,
-        FIF_PNG = 13,
-        FIF_PSD = 20
+        FIF_PNG = 13
     }
 
     public enum FREE_IMAGE_FILTER

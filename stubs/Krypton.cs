@@ -10,7 +10,7 @@ using System.Windows.Forms;
 namespace ComponentFactory.Krypton.Toolkit
 {
     public enum VisualOrientation { Top, Right }
-    public enum HeaderStyle { Primary, Secondary }
+    public enum HeaderStyle { Secondary }
     public enum LabelStyle { NormalControl, TitlePanel }
     public enum PaletteBackStyle { FormMain, ControlClient, ControlToolTip, GridBackgroundList }
     public enum PaletteContentStyle { LabelNormalControl }

@@ -132,17 +132,15 @@ namespace BulkImageResizer.Tests
         {
             string log = Path.Combine(_folder, "browser.log");
             string helpLog = Path.Combine(_folder, "help.log");
+            using (TestEnvironment.FakeProgram(PurchasePage, log))
             using (var app = new FormRunner<ImageResizer>(new ImageResizer()))
             {
                 app.Click("helpToolStripMenuItem1_Click");
                 Assert.Equal("Message: Can not find the help file!", app.Dialogs.Last());
-            }
-            using (TestEnvironment.FakeProgram("Bulk Image Resizer.chm", helpLog))
-            using (TestEnvironment.FakeProgram(PurchasePage, log))
-            using (var app = new FormRunner<ImageResizer>(new ImageResizer()))
-            {
+
                 int dialogs = app.Dialogs.Count;
-                app.Click("helpToolStripMenuItem1_Click");
+                using (TestEnvironment.FakeProgram("Bulk Image Resizer.chm", helpLog))
+                    app.Click("helpToolStripMenuItem1_Click");
                 FormRunner<ImageResizer>.Pump(500);
                 Assert.Equal("Bulk Image Resizer.chm \n", File.ReadAllText(helpLog));
                 Assert.Equal(dialogs, app.Dialogs.Count);

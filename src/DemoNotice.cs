@@ -20,6 +20,7 @@ namespace Bulk_Image_Resizer
             // ShowDialog blocks until the license form closes, so this notice stays open behind it
             // and closes afterwards whatever the outcome.
             LoadLicense.ShowDialog();
+            LoadLicense.Dispose();
             this.Close();
         }
 

@@ -39,10 +39,10 @@ namespace Bulk_Image_Resizer
             }
             //the new file's extension will be changed if an Output Type is selected
             string DestinationName = DestinationLocation.FullName;
-            // OutputType needs its leading dot, e.g. ".png", because Extension includes the dot.
+            // OutputType is an extension such as ".png"; only the file's own extension changes.
             if (OutputType != "")
             {
-                DestinationName = DestinationName.Replace(DestinationLocation.Extension, OutputType);
+                DestinationName = Path.ChangeExtension(DestinationName, OutputType);
             }
             FileInfo DestinationFile = new FileInfo(DestinationName);
 
@@ -55,8 +55,11 @@ namespace Bulk_Image_Resizer
                 Height = 0;
                 //get new width and height
                 GetImageSize(myFreeImageBitmap, MeasurementType, ref Width, ref Height);
-                //check if the height exceeds the input height
-                if (Height > HeightUserInput)
+                //check if the height exceeds the input height, both in pixels
+                double MaxWidth = 0;
+                double MaxHeight = HeightUserInput;
+                GetImageSize(myFreeImageBitmap, MeasurementType, ref MaxWidth, ref MaxHeight);
+                if (Height > MaxHeight)
                 {
                     //if it exceeds reverse to how it was done before
                     Width = 0;
@@ -92,7 +95,7 @@ namespace Bulk_Image_Resizer
                     myFreeImageBitmap.Rotate(RotateAngle);
                 }
                 bool Saved = SaveImage(myFreeImageBitmap, DestinationFile, JPEGQuality);
-                myFreeImageBitmap = null;
+                myFreeImageBitmap.Dispose();
                 if (Saved == false)
                 {
                     return false;
@@ -103,6 +106,7 @@ namespace Bulk_Image_Resizer
                 // Any failure in scaling, flipping, rotating or saving is recorded in the audit
                 // and reported as false.
                 Program.Statistic.AddAudit("Error:" + e);
+                myFreeImageBitmap.Dispose();
                 return false;
             }
             return true;
@@ -169,7 +173,10 @@ namespace Bulk_Image_Resizer
                 {
                     PsdFile psdFile = new PsdFile();
                     psdFile.Load(File.FullName);
-                    NewImage = new FreeImageBitmap(ImageDecoder.DecodeImage(psdFile));
+                    using (Image Decoded = ImageDecoder.DecodeImage(psdFile))
+                    {
+                        NewImage = new FreeImageBitmap(Decoded);
+                    }
                 }
                 else
                 {
@@ -187,8 +194,11 @@ namespace Bulk_Image_Resizer
                 {
                     MagickNet.Image myImage = new MagickNet.Image(File.FullName);
                     //convert the image to a free image bitmap
-                    NewImage = new FreeImageBitmap(MagickNet.Image.ToBitmap(myImage));
-                    myImage = null;
+                    using (Image Converted = MagickNet.Image.ToBitmap(myImage))
+                    {
+                        NewImage = new FreeImageBitmap(Converted);
+                    }
+                    myImage.Dispose();
                 }
             }
             catch
@@ -199,7 +209,10 @@ namespace Bulk_Image_Resizer
             {
                 if (NewImage == null)
                 {
-                    NewImage = new FreeImageBitmap(Image.FromFile(File.FullName));
+                    using (Image Loaded = Image.FromFile(File.FullName))
+                    {
+                        NewImage = new FreeImageBitmap(Loaded);
+                    }
                 }
             }
             catch
@@ -259,16 +272,25 @@ namespace Bulk_Image_Resizer
                     MagickNet.Magick.Init();
                     //copy the free image bitmap to the memory stream
                     System.IO.MemoryStream myStream = new System.IO.MemoryStream();
-                    Image.Save(myStream, FREE_IMAGE_FORMAT.FIF_BMP);
-                    // Rewind so MagickNet reads the stream from its start.
-                    myStream.Position = 0;
-                    //open the image from the stream
-                    MagickNet.Image myImage = new MagickNet.Image(myStream);
-                    //save the image
-                    myImage.Write(File.FullName);
-                    //cleanup
-                    MagickNet.Magick.Term();
-                    myStream.Close();
+                    MagickNet.Image myImage = null;
+                    try
+                    {
+                        Image.Save(myStream, FREE_IMAGE_FORMAT.FIF_BMP);
+                        // Rewind so MagickNet reads the stream from its start.
+                        myStream.Position = 0;
+                        //open the image from the stream
+                        myImage = new MagickNet.Image(myStream);
+                        //save the image
+                        myImage.Write(File.FullName);
+                    }
+                    finally
+                    {
+                        //cleanup, also when writing fails
+                        if (myImage != null)
+                            myImage.Dispose();
+                        MagickNet.Magick.Term();
+                        myStream.Close();
+                    }
                     Saved = true;
                 }
             }

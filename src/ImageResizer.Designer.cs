@@ -424,7 +424,7 @@ namespace Bulk_Image_Resizer
             // 
             resources.ApplyResources(this.numHeight, "numHeight");
             this.numHeight.Maximum = new decimal(new int[] {
-            3000,
+            30000,
             0,
             0,
             0});

@@ -730,7 +730,7 @@ namespace Bulk_Image_Resizer
 
                 // This count drives progressbar.Value in UpdateProgress. It must not exceed
                 // Maximum, which btnStart_Click sets to the row count.
-                _numFilesConverted++;
+                Interlocked.Increment(ref _numFilesConverted);
 
                 var progress = new MethodCallback(UpdateProgress);
                 try
@@ -745,10 +745,15 @@ namespace Bulk_Image_Resizer
                 }
             }
 
-            // Every worker that finds the queue empty asks the UI thread to run EndParse. With
-            // several threads, EndParse therefore runs once per thread. Each call re-enables the
-            // controls and writes the end of the statistic again.
-            var end = new MethodCallback(EndParse);
+            // Every worker that finds the queue empty leaves the run's thread list on the UI
+            // thread. Only the last one runs EndParse; a worker of a run already ended by Stop
+            // is no longer listed, so it ends nothing.
+            Thread worker = Thread.CurrentThread;
+            var end = new MethodCallback(delegate
+            {
+                if (_conversionThread.Remove(worker) && _conversionThread.Count == 0)
+                    EndParse();
+            });
             try
             {
                 Invoke(end);

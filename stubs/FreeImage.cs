@@ -74,7 +74,7 @@ namespace FreeImageAPI
     }
 
     /// <summary>An image held by the FreeImage library.</summary>
-    public class FreeImageBitmap
+    public class FreeImageBitmap : IDisposable
     {
         private const int StandardBitmap = 1;
         private IntPtr _dib;
@@ -110,6 +110,13 @@ namespace FreeImageAPI
         ~FreeImageBitmap()
         {
             Native.Unload(_dib);
+        }
+
+        public void Dispose()
+        {
+            Native.Unload(_dib);
+            _dib = IntPtr.Zero;
+            GC.SuppressFinalize(this);
         }
 
         public static FreeImageBitmap FromFile(string filename)

@@ -65,7 +65,7 @@ namespace MagickNet
         }
     }
 
-    public class Image
+    public class Image : IDisposable
     {
         private readonly IntPtr _wand = Wand.Create();
 
@@ -85,6 +85,12 @@ namespace MagickNet
         ~Image()
         {
             Wand.DestroyMagickWand(_wand);
+        }
+
+        public void Dispose()
+        {
+            Wand.DestroyMagickWand(_wand);
+            GC.SuppressFinalize(this);
         }
 
         /// <summary>The format is taken from the file name.</summary>

@@ -55,13 +55,15 @@ namespace BulkImageResizer.Tests
         public void InchAndMillimeterGoThroughTheResolution()
         {
             // System.Drawing here writes no resolution of its own, so the bitmap's header gets 100 dpi.
-            string source = TestEnvironment.Image(_folder, "print.bmp", 400, 400, ImageFormat.Bmp);
+            string source = TestEnvironment.Image(_folder, "print.bmp", 400, 200, ImageFormat.Bmp);
             byte[] bitmap = File.ReadAllBytes(source);
             BitConverter.GetBytes(3937).CopyTo(bitmap, 38);
             BitConverter.GetBytes(3937).CopyTo(bitmap, 42);
             File.WriteAllBytes(source, bitmap);
-            Assert.Equal(new Size(200, 200), Resize(source, 2, 0, ImageResize.Measurement.Inch));
-            Assert.Equal(new Size(100, 100), Resize(source, 25.4, 0, ImageResize.Measurement.Millimeter));
+            Assert.Equal(new Size(200, 100), Resize(source, 2, 0, ImageResize.Measurement.Inch));
+            Assert.Equal(new Size(100, 50), Resize(source, 25.4, 0, ImageResize.Measurement.Millimeter));
+            // Fitting compares pixels with pixels: a 1 x 1 inch box holds 100 x 50.
+            Assert.Equal(new Size(100, 50), Resize(source, 1, 1, ImageResize.Measurement.Inch, fit: true));
         }
 
         [Fact]
@@ -72,6 +74,12 @@ namespace BulkImageResizer.Tests
             Assert.False(File.Exists(Path.Combine(_folder, "out", "picture.bmp")));
             using (var image = Image.FromFile(Path.Combine(_folder, "out", "picture.jpg")))
                 Assert.Equal(ImageFormat.Jpeg, image.RawFormat);
+
+            // A folder whose name holds the same extension text keeps its name.
+            string folder = Path.Combine(_folder, "copies.bmp");
+            Directory.CreateDirectory(folder);
+            Assert.True(new ImageResize().ResizeImage(new FileInfo(source), new FileInfo(Path.Combine(folder, "picture.bmp")), 60, 0, ImageResize.Measurement.Pixel, 90, ".jpg", false, false, 0, false));
+            Assert.True(File.Exists(Path.Combine(folder, "picture.jpg")));
         }
 
         [Fact]

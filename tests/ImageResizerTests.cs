@@ -253,6 +253,23 @@ namespace BulkImageResizer.Tests
                 Assert.Equal("True-False-False", run.Method);
                 Assert.Equal("50-50", run.Size);
                 Assert.True(run.End >= run.Start);
+
+                // A worker that runs out of files early leaves the run going until the last one ends.
+                app.Click("btnClear_Click");
+                string more = Folder("more");
+                TestEnvironment.Image(more, "small.png", 10, 10, ImageFormat.Png);
+                TestEnvironment.Image(more, "large.png", 4000, 3000, ImageFormat.Png);
+                AddFolder(app, more);
+                app.Get<RadioButton>("rdWidth").Checked = true;
+                app.Get<ComboBox>("drpMeasure").SelectedItem = "Percent";
+                app.Call("btnStart_Click", null, EventArgs.Empty);
+                var workers = new List<Thread>(app.Get<List<Thread>>("_conversionThread"));
+                while (workers.TrueForAll(w => w.IsAlive))
+                    FormRunner<ImageResizer>.Pump(20);
+                Assert.Equal(Resources.ConvertButtonStop, app.Get<Button>("btnStart").Text);
+                app.WaitFor(workers);
+                Assert.Equal(Resources.ConvertButtonStart, app.Get<Button>("btnStart").Text);
+                Assert.Equal(5, Directory.GetFiles(output).Length);
             }
         }
 

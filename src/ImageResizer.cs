@@ -686,9 +686,8 @@ namespace Bulk_Image_Resizer
 
                 // The new path is output folder + prefix + name without extension + suffix +
                 // counter + extension. For example, folder "C:\out", prefix "s_", "cat.png",
-                // suffix "_x" and counter 3 give "C:\out\s_cat_x(3).png". Replace strips every
-                // occurrence of the extension text from the name, not only the final one.
-                newFile = new FileInfo(txtOutput.Text + "\\" + txtPrefix.Text + file.Name.Replace(file.Extension, "") + txtSuffix.Text + tempFileName + file.Extension);
+                // suffix "_x" and counter 3 give "C:\out\s_cat_x(3).png".
+                newFile = new FileInfo(txtOutput.Text + "\\" + txtPrefix.Text + Path.GetFileNameWithoutExtension(file.Name) + txtSuffix.Text + tempFileName + file.Extension);
 
                 ir = new ImageResize();
                 rotate = 0;

@@ -254,10 +254,11 @@ namespace BulkImageResizer.Tests
                 Assert.Equal("50-50", run.Size);
                 Assert.True(run.End >= run.Start);
 
-                // A worker that runs out of files early leaves the run going until the last one ends.
+                // A worker that runs out of files early leaves the run going until the last one ends,
+                // and a name that holds its extension twice loses only the last one.
                 app.Click("btnClear_Click");
                 string more = Folder("more");
-                TestEnvironment.Image(more, "small.png", 10, 10, ImageFormat.Png);
+                TestEnvironment.Image(more, "small.png.png", 10, 10, ImageFormat.Png);
                 TestEnvironment.Image(more, "large.png", 4000, 3000, ImageFormat.Png);
                 AddFolder(app, more);
                 app.Get<RadioButton>("rdWidth").Checked = true;
@@ -270,6 +271,7 @@ namespace BulkImageResizer.Tests
                 app.WaitFor(workers);
                 Assert.Equal(Resources.ConvertButtonStart, app.Get<Button>("btnStart").Text);
                 Assert.Equal(5, Directory.GetFiles(output).Length);
+                Assert.Single(Directory.GetFiles(output, "s_small.png_x(?).gif"));
             }
         }
 

@@ -265,6 +265,7 @@ namespace BulkImageResizer.Tests
                 app.Get<ComboBox>("drpMeasure").SelectedItem = "Percent";
                 app.Call("btnStart_Click", null, EventArgs.Empty);
                 var workers = new List<Thread>(app.Get<List<Thread>>("_conversionThread"));
+                Assert.NotEmpty(workers);
                 while (workers.TrueForAll(w => w.IsAlive))
                     FormRunner<ImageResizer>.Pump(20);
                 Assert.Equal(Resources.ConvertButtonStop, app.Get<Button>("btnStart").Text);

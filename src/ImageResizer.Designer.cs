@@ -35,9 +35,9 @@ namespace Bulk_Image_Resizer
             this.menuOffice2007Blue = new System.Windows.Forms.ToolStripMenuItem();
             this.menuOffice2007Silver = new System.Windows.Forms.ToolStripMenuItem();
             this.menuOffice2007Black = new System.Windows.Forms.ToolStripMenuItem();
-            this.menuOffice2007Office = new System.Windows.Forms.ToolStripMenuItem();
-            this.menuOffice2007Sparkle = new System.Windows.Forms.ToolStripMenuItem();
-            this.menuOffice2007System = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuOffice2003 = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuSparkleBlue = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuSystem = new System.Windows.Forms.ToolStripMenuItem();
             this.optionsToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.helpToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
@@ -88,7 +88,7 @@ namespace Bulk_Image_Resizer
             this.btnAddFolder = new ComponentFactory.Krypton.Toolkit.KryptonButton();
             this.headerAdvanced = new ComponentFactory.Krypton.Toolkit.KryptonHeaderGroup();
             this.buttonSpecHeaderGroup1 = new ComponentFactory.Krypton.Toolkit.ButtonSpecHeaderGroup();
-            this.kryptonHeaderGroup1 = new ComponentFactory.Krypton.Toolkit.KryptonHeaderGroup();
+            this.headerFit = new ComponentFactory.Krypton.Toolkit.KryptonHeaderGroup();
             this.buttonSpecHeaderGroup5 = new ComponentFactory.Krypton.Toolkit.ButtonSpecHeaderGroup();
             this.chkFitImage = new ComponentFactory.Krypton.Toolkit.KryptonCheckBox();
             this.headerNaming = new ComponentFactory.Krypton.Toolkit.KryptonHeaderGroup();
@@ -124,7 +124,7 @@ namespace Bulk_Image_Resizer
             this.addFolderToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
             this.removeFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.rToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.removeAllToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator6 = new System.Windows.Forms.ToolStripSeparator();
             this.openFolderToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.dataTableFilesBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -160,9 +160,9 @@ namespace Bulk_Image_Resizer
             ((System.ComponentModel.ISupportInitialize)(this.headerAdvanced)).BeginInit();
             this.headerAdvanced.Panel.SuspendLayout();
             this.headerAdvanced.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.kryptonHeaderGroup1)).BeginInit();
-            this.kryptonHeaderGroup1.Panel.SuspendLayout();
-            this.kryptonHeaderGroup1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.headerFit)).BeginInit();
+            this.headerFit.Panel.SuspendLayout();
+            this.headerFit.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.headerNaming)).BeginInit();
             this.headerNaming.Panel.SuspendLayout();
             this.headerNaming.SuspendLayout();
@@ -245,9 +245,9 @@ namespace Bulk_Image_Resizer
             this.menuOffice2007Blue,
             this.menuOffice2007Silver,
             this.menuOffice2007Black,
-            this.menuOffice2007Office,
-            this.menuOffice2007Sparkle,
-            this.menuOffice2007System});
+            this.menuOffice2003,
+            this.menuSparkleBlue,
+            this.menuSystem});
             this.themeToolStripMenuItem.Name = "themeToolStripMenuItem";
             resources.ApplyResources(this.themeToolStripMenuItem, "themeToolStripMenuItem");
             // 
@@ -294,23 +294,23 @@ namespace Bulk_Image_Resizer
             resources.ApplyResources(this.menuOffice2007Black, "menuOffice2007Black");
             this.menuOffice2007Black.Click += new System.EventHandler(this.themeToolStripMenuItem_Click);
             // 
-            // menuOffice2007Office
+            // menuOffice2003
             // 
-            this.menuOffice2007Office.Name = "menuOffice2007Office";
-            resources.ApplyResources(this.menuOffice2007Office, "menuOffice2007Office");
-            this.menuOffice2007Office.Click += new System.EventHandler(this.themeToolStripMenuItem_Click);
+            this.menuOffice2003.Name = "menuOffice2003";
+            resources.ApplyResources(this.menuOffice2003, "menuOffice2003");
+            this.menuOffice2003.Click += new System.EventHandler(this.themeToolStripMenuItem_Click);
             // 
-            // menuOffice2007Sparkle
+            // menuSparkleBlue
             // 
-            this.menuOffice2007Sparkle.Name = "menuOffice2007Sparkle";
-            resources.ApplyResources(this.menuOffice2007Sparkle, "menuOffice2007Sparkle");
-            this.menuOffice2007Sparkle.Click += new System.EventHandler(this.themeToolStripMenuItem_Click);
+            this.menuSparkleBlue.Name = "menuSparkleBlue";
+            resources.ApplyResources(this.menuSparkleBlue, "menuSparkleBlue");
+            this.menuSparkleBlue.Click += new System.EventHandler(this.themeToolStripMenuItem_Click);
             // 
-            // menuOffice2007System
+            // menuSystem
             // 
-            this.menuOffice2007System.Name = "menuOffice2007System";
-            resources.ApplyResources(this.menuOffice2007System, "menuOffice2007System");
-            this.menuOffice2007System.Click += new System.EventHandler(this.themeToolStripMenuItem_Click);
+            this.menuSystem.Name = "menuSystem";
+            resources.ApplyResources(this.menuSystem, "menuSystem");
+            this.menuSystem.Click += new System.EventHandler(this.themeToolStripMenuItem_Click);
             // 
             // optionsToolStripMenuItem1
             // 
@@ -767,36 +767,36 @@ namespace Bulk_Image_Resizer
             // 
             // headerAdvanced.Panel
             // 
-            this.headerAdvanced.Panel.Controls.Add(this.kryptonHeaderGroup1);
+            this.headerAdvanced.Panel.Controls.Add(this.headerFit);
             this.headerAdvanced.Panel.Controls.Add(this.headerNaming);
             this.headerAdvanced.Panel.Controls.Add(this.headerRotate);
             this.headerAdvanced.Panel.Controls.Add(this.headerFlip);
             this.headerAdvanced.ValuesPrimary.Heading = resources.GetString("headerAdvanced.ValuesPrimary.Heading");
             this.headerAdvanced.ValuesPrimary.Image = Bulk_Image_Resizer.Properties.Resources.Options_16;
-            this.headerAdvanced.CollapsedChanged += new System.EventHandler(this.kryptonHeaderGroup1_CollapsedChanged);
-            this.headerAdvanced.Click += new System.EventHandler(this.kryptonHeaderGroup1_Click);
+            this.headerAdvanced.CollapsedChanged += new System.EventHandler(this.headerAdvanced_CollapsedChanged);
+            this.headerAdvanced.Click += new System.EventHandler(this.headerAdvanced_Click);
             // 
             // buttonSpecHeaderGroup1
             // 
             resources.ApplyResources(this.buttonSpecHeaderGroup1, "buttonSpecHeaderGroup1");
             this.buttonSpecHeaderGroup1.UniqueName = "12AE77F7C8C8400E12AE77F7C8C8400E";
             // 
-            // kryptonHeaderGroup1
+            // headerFit
             // 
-            resources.ApplyResources(this.kryptonHeaderGroup1, "kryptonHeaderGroup1");
-            this.kryptonHeaderGroup1.ButtonSpecs.AddRange(new ComponentFactory.Krypton.Toolkit.ButtonSpecHeaderGroup[] {
+            resources.ApplyResources(this.headerFit, "headerFit");
+            this.headerFit.ButtonSpecs.AddRange(new ComponentFactory.Krypton.Toolkit.ButtonSpecHeaderGroup[] {
             this.buttonSpecHeaderGroup5});
-            this.kryptonHeaderGroup1.HeaderPositionSecondary = ComponentFactory.Krypton.Toolkit.VisualOrientation.Top;
-            this.kryptonHeaderGroup1.HeaderStylePrimary = ComponentFactory.Krypton.Toolkit.HeaderStyle.Secondary;
-            this.kryptonHeaderGroup1.HeaderVisibleSecondary = false;
-            this.kryptonHeaderGroup1.Name = "kryptonHeaderGroup1";
+            this.headerFit.HeaderPositionSecondary = ComponentFactory.Krypton.Toolkit.VisualOrientation.Top;
+            this.headerFit.HeaderStylePrimary = ComponentFactory.Krypton.Toolkit.HeaderStyle.Secondary;
+            this.headerFit.HeaderVisibleSecondary = false;
+            this.headerFit.Name = "headerFit";
             // 
-            // kryptonHeaderGroup1.Panel
+            // headerFit.Panel
             // 
-            this.kryptonHeaderGroup1.Panel.Controls.Add(this.chkFitImage);
-            this.kryptonHeaderGroup1.StateCommon.Border.DrawBorders = ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.TopBottom;
-            this.kryptonHeaderGroup1.ValuesPrimary.Heading = resources.GetString("kryptonHeaderGroup1.ValuesPrimary.Heading");
-            this.kryptonHeaderGroup1.ValuesPrimary.Image = ((System.Drawing.Image)(resources.GetObject("kryptonHeaderGroup1.ValuesPrimary.Image")));
+            this.headerFit.Panel.Controls.Add(this.chkFitImage);
+            this.headerFit.StateCommon.Border.DrawBorders = ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.TopBottom;
+            this.headerFit.ValuesPrimary.Heading = resources.GetString("headerFit.ValuesPrimary.Heading");
+            this.headerFit.ValuesPrimary.Image = ((System.Drawing.Image)(resources.GetObject("headerFit.ValuesPrimary.Image")));
             // 
             // buttonSpecHeaderGroup5
             // 
@@ -861,7 +861,7 @@ namespace Bulk_Image_Resizer
             this.headerRotate.StateCommon.Border.DrawBorders = ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.TopBottom;
             this.headerRotate.ValuesPrimary.Heading = resources.GetString("headerRotate.ValuesPrimary.Heading");
             this.headerRotate.ValuesPrimary.Image = ((System.Drawing.Image)(resources.GetObject("headerRotate.ValuesPrimary.Image")));
-            this.headerRotate.CollapsedChanged += new System.EventHandler(this.kryptonHeaderGroup3_CollapsedChanged);
+            this.headerRotate.CollapsedChanged += new System.EventHandler(this.headerRotate_CollapsedChanged);
             // 
             // buttonSpecHeaderGroup3
             // 
@@ -958,7 +958,7 @@ namespace Bulk_Image_Resizer
             this.headerFlip.StateCommon.Border.DrawBorders = ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.None;
             this.headerFlip.ValuesPrimary.Heading = resources.GetString("headerFlip.ValuesPrimary.Heading");
             this.headerFlip.ValuesPrimary.Image = ((System.Drawing.Image)(resources.GetObject("headerFlip.ValuesPrimary.Image")));
-            this.headerFlip.CollapsedChanged += new System.EventHandler(this.kryptonHeaderGroup2_CollapsedChanged);
+            this.headerFlip.CollapsedChanged += new System.EventHandler(this.headerFlip_CollapsedChanged);
             // 
             // buttonSpecHeaderGroup2
             // 
@@ -1008,8 +1008,8 @@ namespace Bulk_Image_Resizer
             this.dgFiles.StateCommon.BackStyle = ComponentFactory.Krypton.Toolkit.PaletteBackStyle.GridBackgroundList;
             this.dgFiles.StateSelected.DataCell.Back.Color1 = System.Drawing.Color.FromArgb(51, 153, 255);
             this.dgFiles.StateSelected.DataCell.Content.Color1 = System.Drawing.SystemColors.Window;
-            this.dgFiles.DragDrop += new System.Windows.Forms.DragEventHandler(this.kryptonDataGridView1_DragDrop);
-            this.dgFiles.DragEnter += new System.Windows.Forms.DragEventHandler(this.kryptonDataGridView1_DragEnter);
+            this.dgFiles.DragDrop += new System.Windows.Forms.DragEventHandler(this.dgFiles_DragDrop);
+            this.dgFiles.DragEnter += new System.Windows.Forms.DragEventHandler(this.dgFiles_DragEnter);
             this.dgFiles.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dgFiles_KeyDown);
             this.dgFiles.MouseClick += new System.Windows.Forms.MouseEventHandler(this.dgFiles_MouseClick);
             this.dgFiles.MouseDown += new System.Windows.Forms.MouseEventHandler(this.dgFiles_MouseDown);
@@ -1058,7 +1058,7 @@ namespace Bulk_Image_Resizer
             this.addFolderToolStripMenuItem1,
             this.toolStripSeparator5,
             this.removeFileToolStripMenuItem,
-            this.rToolStripMenuItem,
+            this.removeAllToolStripMenuItem,
             this.toolStripSeparator6,
             this.openFolderToolStripMenuItem});
             this.contextMenuStrip1.Name = "contextMenuStrip1";
@@ -1120,12 +1120,12 @@ namespace Bulk_Image_Resizer
             resources.ApplyResources(this.removeFileToolStripMenuItem, "removeFileToolStripMenuItem");
             this.removeFileToolStripMenuItem.Click += new System.EventHandler(this.removeFileToolStripMenuItem_Click);
             // 
-            // rToolStripMenuItem
+            // removeAllToolStripMenuItem
             // 
-            this.rToolStripMenuItem.Image = Bulk_Image_Resizer.Properties.Resources.RemoveAll_Large;
-            this.rToolStripMenuItem.Name = "rToolStripMenuItem";
-            resources.ApplyResources(this.rToolStripMenuItem, "rToolStripMenuItem");
-            this.rToolStripMenuItem.Click += new System.EventHandler(this.removeAllToolStripMenuItem_Click);
+            this.removeAllToolStripMenuItem.Image = Bulk_Image_Resizer.Properties.Resources.RemoveAll_Large;
+            this.removeAllToolStripMenuItem.Name = "removeAllToolStripMenuItem";
+            resources.ApplyResources(this.removeAllToolStripMenuItem, "removeAllToolStripMenuItem");
+            this.removeAllToolStripMenuItem.Click += new System.EventHandler(this.removeAllToolStripMenuItem_Click);
             // 
             // toolStripSeparator6
             // 
@@ -1322,8 +1322,8 @@ namespace Bulk_Image_Resizer
             this.Name = "ImageResizer";
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ImageResizer_FormClosing);
-            this.Load += new System.EventHandler(this.Form1_Load);
-            this.Resize += new System.EventHandler(this.Form1_Resize);
+            this.Load += new System.EventHandler(this.ImageResizer_Load);
+            this.Resize += new System.EventHandler(this.ImageResizer_Resize);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.statusStrip1.ResumeLayout(false);
@@ -1344,10 +1344,10 @@ namespace Bulk_Image_Resizer
             this.headerAdvanced.Panel.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.headerAdvanced)).EndInit();
             this.headerAdvanced.ResumeLayout(false);
-            this.kryptonHeaderGroup1.Panel.ResumeLayout(false);
-            this.kryptonHeaderGroup1.Panel.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.kryptonHeaderGroup1)).EndInit();
-            this.kryptonHeaderGroup1.ResumeLayout(false);
+            this.headerFit.Panel.ResumeLayout(false);
+            this.headerFit.Panel.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.headerFit)).EndInit();
+            this.headerFit.ResumeLayout(false);
             this.headerNaming.Panel.ResumeLayout(false);
             this.headerNaming.Panel.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.headerNaming)).EndInit();
@@ -1462,7 +1462,7 @@ namespace Bulk_Image_Resizer
         private System.Windows.Forms.ToolStripMenuItem addFolderToolStripMenuItem1;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;
         private System.Windows.Forms.ToolStripMenuItem removeFileToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem rToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem removeAllToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator6;
         private System.Windows.Forms.ToolStripMenuItem openFolderToolStripMenuItem;
         private ComponentFactory.Krypton.Toolkit.KryptonPanel kryptonPanel1;
@@ -1483,7 +1483,7 @@ namespace Bulk_Image_Resizer
         private System.Windows.Forms.ToolStripMenuItem addFolderToolStripMenuItem;
         private System.Windows.Forms.DataGridViewImageColumn dataGridViewImageColumn9;
         private System.Windows.Forms.DataGridViewImageColumn dataGridViewImageColumn10;
-        private ComponentFactory.Krypton.Toolkit.KryptonHeaderGroup kryptonHeaderGroup1;
+        private ComponentFactory.Krypton.Toolkit.KryptonHeaderGroup headerFit;
         private ComponentFactory.Krypton.Toolkit.ButtonSpecHeaderGroup buttonSpecHeaderGroup5;
         private ComponentFactory.Krypton.Toolkit.KryptonCheckBox chkFitImage;
         private System.Windows.Forms.DataGridViewImageColumn dataGridViewImageColumn11;
@@ -1496,9 +1496,9 @@ namespace Bulk_Image_Resizer
         private System.Windows.Forms.ToolStripMenuItem menuOffice2007Blue;
         private System.Windows.Forms.ToolStripMenuItem menuOffice2007Silver;
         private System.Windows.Forms.ToolStripMenuItem menuOffice2007Black;
-        private System.Windows.Forms.ToolStripMenuItem menuOffice2007Office;
-        private System.Windows.Forms.ToolStripMenuItem menuOffice2007Sparkle;
-        private System.Windows.Forms.ToolStripMenuItem menuOffice2007System;
+        private System.Windows.Forms.ToolStripMenuItem menuOffice2003;
+        private System.Windows.Forms.ToolStripMenuItem menuSparkleBlue;
+        private System.Windows.Forms.ToolStripMenuItem menuSystem;
         private System.Windows.Forms.DataGridViewImageColumn dataGridViewImageColumn13;
         private System.Windows.Forms.DataGridViewImageColumn dataGridViewImageColumn14;
         private System.Windows.Forms.DataGridViewImageColumn imageDataGridViewTextBoxColumn;

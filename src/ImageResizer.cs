@@ -54,7 +54,7 @@ namespace Bulk_Image_Resizer
             }
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void ImageResizer_Load(object sender, EventArgs e)
         {
             // The handler saves every palette change to settings and then recolours the form. It
             // is hooked before ChangeColor so later theme picks are kept.
@@ -70,7 +70,7 @@ namespace Bulk_Image_Resizer
             rd_CheckedChanged(null, null);
 
             // Position for toolstrip label
-            Form1_Resize(null, null);
+            ImageResizer_Resize(null, null);
 
             // Default value measurement drop down
             drpMeasure.SelectedIndex = 0;
@@ -109,7 +109,7 @@ namespace Bulk_Image_Resizer
             }
         }
 
-        private void Form1_Resize(object sender, EventArgs e)
+        private void ImageResizer_Resize(object sender, EventArgs e)
         {
             // Spring is turned off so the label has a fixed width while the progress bar is sized
             // from it. It is turned back on so the label fills the rest of the strip.
@@ -159,17 +159,17 @@ namespace Bulk_Image_Resizer
                 kryptonManager1.GlobalPaletteMode = PaletteModeManager.Office2007Black;
                 return;
             }
-            if (sender == menuOffice2007Office)
+            if (sender == menuOffice2003)
             {
                 kryptonManager1.GlobalPaletteMode = PaletteModeManager.ProfessionalOffice2003;
                 return;
             }
-            if (sender == menuOffice2007System)
+            if (sender == menuSystem)
             {
                 kryptonManager1.GlobalPaletteMode = PaletteModeManager.ProfessionalSystem;
                 return;
             }
-            if (sender == menuOffice2007Sparkle)
+            if (sender == menuSparkleBlue)
             {
                 kryptonManager1.GlobalPaletteMode = PaletteModeManager.SparkleBlue;
                 return;
@@ -508,7 +508,7 @@ namespace Bulk_Image_Resizer
             btnStart.Text = Properties.Resources.ConvertButtonStop;
             lblStatus.Text = "Converting";
 
-            Form1_Resize(null, null);
+            ImageResizer_Resize(null, null);
         }
 
         private void EndParse()
@@ -569,7 +569,7 @@ namespace Bulk_Image_Resizer
             // Re-applies the width/height enabling rule, because the loop above enabled both
             // numeric boxes regardless of the chosen mode.
             rd_CheckedChanged(null, null);
-            Form1_Resize(null, null);
+            ImageResizer_Resize(null, null);
         }
 
         /// <summary>
@@ -698,7 +698,7 @@ namespace Bulk_Image_Resizer
                 else if (rotate270.Checked)
                     rotate = 270;
                 else if (rotateCustom.Checked)
-                    rotate = double.Parse(rotateCustomValue.Value.ToString());
+                    rotate = (double)rotateCustomValue.Value;
 
                 // A clockwise choice is passed as a negative angle. For example, 90 clockwise
                 // reaches ResizeImage as -90, and a counter-clockwise 90 stays 90.
@@ -782,15 +782,15 @@ namespace Bulk_Image_Resizer
             groupBoxResizeMode.ForeColor = groupBoxFileNaming.ForeColor;
 
             // Remove "checked" from all menu options
-            menuOffice2010Blue.Checked = menuOffice2010Blue.Checked = false;
-            menuOffice2010Silver.Checked = menuOffice2010Silver.Checked = false;
-            menuOffice2010Black.Checked = menuOffice2010Black.Checked = false;
-            menuOffice2007Blue.Checked = menuOffice2007Blue.Checked = false;
-            menuOffice2007Silver.Checked = menuOffice2007Silver.Checked = false;
-            menuOffice2007Black.Checked = menuOffice2007Black.Checked = false;
-            menuOffice2007Office.Checked = menuOffice2007Office.Checked = false;
-            menuOffice2007System.Checked = menuOffice2007System.Checked = false;
-            menuOffice2007Sparkle.Checked = menuOffice2007Sparkle.Checked = false;
+            menuOffice2010Blue.Checked = false;
+            menuOffice2010Silver.Checked = false;
+            menuOffice2010Black.Checked = false;
+            menuOffice2007Blue.Checked = false;
+            menuOffice2007Silver.Checked = false;
+            menuOffice2007Black.Checked = false;
+            menuOffice2003.Checked = false;
+            menuSystem.Checked = false;
+            menuSparkleBlue.Checked = false;
 
             // Update Menu item
             if (KryptonManager.CurrentGlobalPalette.ToString() == KryptonManager.PaletteOffice2007Blue.ToString())
@@ -807,15 +807,15 @@ namespace Bulk_Image_Resizer
             }
             else if (KryptonManager.CurrentGlobalPalette.ToString() == KryptonManager.PaletteProfessionalOffice2003.ToString())
             {
-                menuOffice2007Office.Checked = true;
+                menuOffice2003.Checked = true;
             }
             else if (KryptonManager.CurrentGlobalPalette.ToString() == KryptonManager.PaletteProfessionalSystem.ToString())
             {
-                menuOffice2007System.Checked = true;
+                menuSystem.Checked = true;
             }
             else if (KryptonManager.CurrentGlobalPalette.ToString() == KryptonManager.PaletteSparkleBlue.ToString())
             {
-                menuOffice2007Sparkle.Checked = true;
+                menuSparkleBlue.Checked = true;
             }
             else if (KryptonManager.CurrentGlobalPalette.ToString() == KryptonManager.PaletteOffice2010Black.ToString())
             {
@@ -851,7 +851,7 @@ namespace Bulk_Image_Resizer
 
         #endregion
 
-        private void kryptonHeaderGroup1_Click(object sender, EventArgs e)
+        private void headerAdvanced_Click(object sender, EventArgs e)
         {
             // The width is set before the header button is clicked, so the panel opens at 200
             // pixels.
@@ -859,7 +859,7 @@ namespace Bulk_Image_Resizer
             headerAdvanced.ButtonSpecs[0].PerformClick();
         }
 
-        private void kryptonHeaderGroup1_CollapsedChanged(object sender, EventArgs e)
+        private void headerAdvanced_CollapsedChanged(object sender, EventArgs e)
         {
 
             if (headerAdvanced.Collapsed)
@@ -879,7 +879,7 @@ namespace Bulk_Image_Resizer
             }
         }
 
-        private void kryptonHeaderGroup2_CollapsedChanged(object sender, EventArgs e)
+        private void headerFlip_CollapsedChanged(object sender, EventArgs e)
         {
             if (headerFlip.Collapsed)
             {
@@ -894,7 +894,7 @@ namespace Bulk_Image_Resizer
 
         }
 
-        private void kryptonHeaderGroup3_CollapsedChanged(object sender, EventArgs e)
+        private void headerRotate_CollapsedChanged(object sender, EventArgs e)
         {
               
             if (headerRotate.Collapsed)
@@ -918,7 +918,7 @@ namespace Bulk_Image_Resizer
             rotateCustomValue.Enabled = rotateCustom.Checked;
         }
 
-        private void kryptonDataGridView1_DragEnter(object sender, DragEventArgs e)
+        private void dgFiles_DragEnter(object sender, DragEventArgs e)
         {
             if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 e.Effect = DragDropEffects.Copy;
@@ -927,7 +927,7 @@ namespace Bulk_Image_Resizer
 
         }
 
-        private void kryptonDataGridView1_DragDrop(object sender, DragEventArgs e)
+        private void dgFiles_DragDrop(object sender, DragEventArgs e)
         {
             if (e.Data.GetDataPresent(DataFormats.FileDrop))
             {
@@ -1097,9 +1097,7 @@ namespace Bulk_Image_Resizer
 
             if (of.ShowDialog() == DialogResult.OK)
             {
-                // The array only provides the loop count; files are added straight from FileNames.
-                FileInfo[] Inputfile = new FileInfo[of.FileNames.Length];
-                for (int i = 0; i < Inputfile.Length; ++i) {
+                for (int i = 0; i < of.FileNames.Length; ++i) {
                     AddRowToGrid(new FileInfo(of.FileNames[i]));
                 }
             }
@@ -1124,7 +1122,7 @@ namespace Bulk_Image_Resizer
             // selection. Both open commands use only the first selected row.
             openFileToolStripMenuItem.Enabled = dgFiles.SelectedRows.Count == 1;
             removeFileToolStripMenuItem.Enabled = dgFiles.SelectedRows.Count > 0;
-            rToolStripMenuItem.Enabled = dgFiles.Rows.Count > 0;
+            removeAllToolStripMenuItem.Enabled = dgFiles.Rows.Count > 0;
             openFolderToolStripMenuItem.Enabled = dgFiles.SelectedRows.Count > 0;
             selectAllFilesToolStripMenuItem.Enabled = dgFiles.Rows.Count > 0;
             clearSelectionToolStripMenuItem.Enabled = dgFiles.SelectedRows.Count > 0;

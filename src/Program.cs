@@ -52,9 +52,8 @@ namespace Bulk_Image_Resizer
                 Update();
             Statistic.AddAudit("Startup");
             SplashForm.ShowSplashScreen();
-            var resizer=new ImageResizer();
             // Blocks until the main form closes; everything below runs on exit.
-            Application.Run(resizer);
+            Application.Run(new ImageResizer());
             Statistic.AddAudit("Shutdown");
             // Settings are saved before sending so a failed send cannot lose them.
             Settings.Save();
@@ -98,7 +97,7 @@ namespace Bulk_Image_Resizer
         /// </summary>
         public static void Update()
         {
-            Guid updateGuid = new Guid("00000000-0000-0000-0000-000000000000");
+            Guid updateGuid = Guid.Empty;
 
             try
             {

@@ -7,7 +7,7 @@ namespace Bulk_Image_Resizer
         private static SplashForm _splash;
 
         /// <summary>
-        /// Shows the product name while the main form loads; Form1_Load closes it.
+        /// Shows the product name while the main form loads; ImageResizer_Load closes it.
         /// </summary>
         public SplashForm()
         {

@@ -118,7 +118,7 @@ namespace BulkImageResizer.Tests
             using (var app = new FormRunner<ImageResizer>(new ImageResizer()))
             {
                 var data = new DataObject(DataFormats.FileDrop, new[] { single, Path.Combine(root, "inside") });
-                app.Call("kryptonDataGridView1_DragDrop", null, new DragEventArgs(data, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+                app.Call("dgFiles_DragDrop", null, new DragEventArgs(data, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
                 Assert.Equal(new[] { "one.gif", "two.tif" }, Names(app));
             }
         }

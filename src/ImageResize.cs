@@ -271,7 +271,7 @@ namespace Bulk_Image_Resizer
                     //initialize the Magick libray
                     MagickNet.Magick.Init();
                     //copy the free image bitmap to the memory stream
-                    System.IO.MemoryStream myStream = new System.IO.MemoryStream();
+                    MemoryStream myStream = new MemoryStream();
                     MagickNet.Image myImage = null;
                     try
                     {

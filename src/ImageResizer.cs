@@ -15,7 +15,7 @@ namespace Bulk_Image_Resizer
     public partial class ImageResizer : KryptonForm
     {
         #region global variables
-        private readonly List<Thread> _conversionThread = new List<Thread>();
+        private readonly List<Thread> _conversionThreads = new List<Thread>();
         private int _counter;
         private int _imgnum;
         private int _jpegQuality;
@@ -449,8 +449,8 @@ namespace Bulk_Image_Resizer
                 // Every thread runs Parse over the same shared FilesToBeConverted queue. No file
                 // is assigned to a particular thread; whichever thread dequeues a file first
                 // converts it.
-                _conversionThread.Add(new Thread(Parse));
-                _conversionThread[i].Priority = ThreadPriority.Lowest;
+                _conversionThreads.Add(new Thread(Parse));
+                _conversionThreads[i].Priority = ThreadPriority.Lowest;
             }
 
             var conv = new Conversion();
@@ -471,7 +471,7 @@ namespace Bulk_Image_Resizer
             Program.Statistic.Add(conv);
 
             // Start the threads and convert baby!
-            foreach (Thread th in _conversionThread)
+            foreach (Thread th in _conversionThreads)
             {
                 th.Start();
             }
@@ -513,11 +513,11 @@ namespace Bulk_Image_Resizer
 
         private void EndParse()
         {
-            foreach (System.Threading.Thread th in _conversionThread)
+            foreach (Thread th in _conversionThreads)
             {
                 // Only threads not in the Running state are aborted. A thread still converting is
                 // left to finish its image. It then exits because the queue is cleared below.
-                if (th.ThreadState != System.Threading.ThreadState.Running)
+                if (th.ThreadState != ThreadState.Running)
                 {
                     try
                     {
@@ -536,9 +536,9 @@ namespace Bulk_Image_Resizer
 
             // Empty the queue and thread list
             FilesToBeConverted.Clear();
-            // The list must be emptied here, because btnStart_Click indexes _conversionThread[i]
+            // The list must be emptied here, because btnStart_Click indexes _conversionThreads[i]
             // from 0 when it adds new threads.
-            _conversionThread.Clear();
+            _conversionThreads.Clear();
             
             drpType.Enabled = true;
 
@@ -750,7 +750,7 @@ namespace Bulk_Image_Resizer
             Thread worker = Thread.CurrentThread;
             var end = new MethodCallback(delegate
             {
-                if (_conversionThread.Remove(worker) && _conversionThread.Count == 0)
+                if (_conversionThreads.Remove(worker) && _conversionThreads.Count == 0)
                     EndParse();
             });
             try
@@ -1000,7 +1000,7 @@ namespace Bulk_Image_Resizer
             // A row is added only if its full path is not already present as a table key and its
             // lower-cased extension is in the allowed list. Anything else is ignored without
             // notice.
-            if (!filesDataSet.Tables[0].Rows.Contains(File.FullName) && Utilities.ValidExtenstions.Contains(File.Extension.ToLower()))
+            if (!filesDataSet.Tables[0].Rows.Contains(File.FullName) && Utilities.ValidExtensions.Contains(File.Extension.ToLower()))
             {
                 filesDataSet.Tables[0].Rows.Add(Row);
             }

@@ -14,7 +14,7 @@ namespace Bulk_Image_Resizer
         public static readonly byte[] Iv = { 0x13, 0x37, 0x5A, 0x0C, 0x91, 0x2E, 0x66, 0xB4, 0x08, 0xD3, 0x7F, 0x21, 0xC5, 0x4A, 0x9E, 0x60 };
 
         /// <summary>Lower-case extensions with their dot, e.g. ".jpg".</summary>
-        public static List<string> ValidExtenstions = new List<string>();
+        public static List<string> ValidExtensions = new List<string>();
         /// <summary>"*.bmp;*.BMP;*.jpg;…", search patterns for each extension.</summary>
         public static string FilterPattern = "";
         /// <summary>An OpenFileDialog filter, "Images|*.bmp;*.jpg;…".</summary>
@@ -22,11 +22,11 @@ namespace Bulk_Image_Resizer
 
         public static void Load()
         {
-            ValidExtenstions = new List<string>();
+            ValidExtensions = new List<string>();
             List<string> patterns = new List<string>();
             foreach (string type in ImageTypes)
             {
-                ValidExtenstions.Add("." + type);
+                ValidExtensions.Add("." + type);
                 // Both cases, since file name patterns match case-sensitively under Mono.
                 patterns.Add("*." + type);
                 patterns.Add("*." + type.ToUpper());

@@ -43,7 +43,7 @@ namespace BulkImageResizer.Tests
         private static void Start(FormRunner<ImageResizer> app)
         {
             app.Call("btnStart_Click", null, EventArgs.Empty);
-            app.WaitFor(new List<Thread>(app.Get<List<Thread>>("_conversionThread")));
+            app.WaitFor(new List<Thread>(app.Get<List<Thread>>("_conversionThreads")));
         }
 
         private static bool Marked(DataRow row, Bitmap mark)
@@ -264,7 +264,7 @@ namespace BulkImageResizer.Tests
                 app.Get<RadioButton>("rdWidth").Checked = true;
                 app.Get<ComboBox>("drpMeasure").SelectedItem = "Percent";
                 app.Call("btnStart_Click", null, EventArgs.Empty);
-                var workers = new List<Thread>(app.Get<List<Thread>>("_conversionThread"));
+                var workers = new List<Thread>(app.Get<List<Thread>>("_conversionThreads"));
                 Assert.NotEmpty(workers);
                 while (workers.TrueForAll(w => w.IsAlive))
                     FormRunner<ImageResizer>.Pump(20);
@@ -324,7 +324,7 @@ namespace BulkImageResizer.Tests
                 app.Get<TextBox>("txtOutput").Text = output;
                 app.Get<NumericUpDown>("numWidth").Value = 2500;
                 app.Call("btnStart_Click", null, EventArgs.Empty);
-                var workers = new List<Thread>(app.Get<List<Thread>>("_conversionThread"));
+                var workers = new List<Thread>(app.Get<List<Thread>>("_conversionThreads"));
                 Assert.Equal(Resources.ConvertButtonStop, app.Get<Button>("btnStart").Text);
                 Assert.False(app.Get<TextBox>("txtOutput").Enabled);
 

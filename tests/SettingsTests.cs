@@ -69,10 +69,10 @@ namespace BulkImageResizer.Tests
             Utilities.Load();
             string[] patterns = Utilities.FilterPattern.Split(';');
             foreach (string pattern in patterns)
-                Assert.Contains(pattern.Substring(1).ToLower(), Utilities.ValidExtenstions);
-            foreach (string extension in Utilities.ValidExtenstions)
+                Assert.Contains(pattern.Substring(1).ToLower(), Utilities.ValidExtensions);
+            foreach (string extension in Utilities.ValidExtensions)
                 Assert.Contains("*" + extension.ToUpper(), patterns);
-            Assert.Contains(".psd", Utilities.ValidExtenstions);
+            Assert.Contains(".psd", Utilities.ValidExtensions);
 
             new OpenFileDialog().Filter = Utilities.ExtensionFilter;
         }
